@@ -31,18 +31,16 @@ public class NOTHALTKette
       NH_KETTE_TRITTMATTEN_OK =
          (__CONST_BOOL_1 && Main.IN_NH_OK_38S1_1 && Main.IN_NH_OK_38S1_2 && Main.IN_NH_OK_38S5_1 && Main.IN_NH_OK_38S5_2);
       bool __VAR0 = __CONST_BOOL_1;
-      bool __VAR2 =
+      WagenUZ_OK =
          (__VAR0 && Main.IN_NH_OK_X25) || 
          (__VAR0 && Einrichtbetrieb) ||
          (__VAR0 && Main.S_OhneStation2);
-      WagenUZ_OK = __VAR2;
       bool __VAR4 = __CONST_BOOL_1;
       // Unlike the carriage check, a skipped station 2 does not bypass the gripper check; only
       // setup mode does.
-      bool __VAR6 =
+      WagenGreifer_OK =
          (__VAR4 && Main.IN_NH_OK_X29) || 
          (__VAR4 && Einrichtbetrieb);
-      WagenGreifer_OK = __VAR6;
       // Reads WagenGreifer_OK, WagenUZ_OK and NH_KETTE_TRITTMATTEN_OK, so those must be computed
       // above first. Any single false input, including KeinTeilGefallen, drops the chain.
       NH_KETTE_OK = (__CONST_BOOL_1 && Main.IN_NH_OK_37S1 && Main.IN_NH_OK_37S4 && WagenGreifer_OK && WagenUZ_OK && NH_KETTE_TRITTMATTEN_OK && Main.IN_NH_OK_X15 && Main.IN_NH_OK_X22 && KeinTeilGefallen);
